@@ -1,0 +1,506 @@
+using System.Collections.Generic;
+using UnityEngine;
+using UnityEngine.UI;
+
+public class LocalizationText : MonoBehaviour
+{
+    public static Dictionary<string, string> dictionary = new Dictionary<string, string>();
+
+    public enum GameLanguage
+    {
+        Language_ZH,
+        Language_EN,
+    }
+    public static GameLanguage Curlanguage;  //语言
+
+
+    public static TextAsset[] languageFiles;//语言文件
+    public static void InitText()
+    {
+
+        PutValueInDictionary(Curlanguage);
+    }
+
+    //根据语言类型把不同的文本添加到字典
+    private static void PutValueInDictionary(GameLanguage lan)
+    {
+        Debug.Log("add");
+        if (lan == GameLanguage.Language_EN)
+        {
+            Debug.Log("Language_EN........." + lan);
+            dictionary.Add("ModeBestRecord", "Best Record");
+            dictionary.Add("Game Over", "Game Over");
+            dictionary.Add("ModeNewRecord", "New Record");
+            dictionary.Add("Stage", "Stage");
+            dictionary.Add("STAGE", "STAGE");
+            dictionary.Add("TimeRace", "TimeRace");
+            dictionary.Add("EquipShop", "EquipShop");
+            dictionary.Add("Setting", "Setting");
+            dictionary.Add("BGM_On", "BGM On");
+            dictionary.Add("BGM_Off", "BGM Off");
+            dictionary.Add("Sound_effects_On", "Sound effects On");
+            dictionary.Add("Sound_effects_Off", "Sound effects Off");
+            dictionary.Add("Humanlike_Target", "Humanlike Target");
+            dictionary.Add("Parachute_Target", "Parachute Target");
+            dictionary.Add("Bowling_Ball_Target", "Bowling Ball Target");
+            dictionary.Add("Animal-like_Target", "Animal-like Target");
+            dictionary.Add("Rotational_Can_Target", "Rotational Can Target");
+            dictionary.Add("BACK", "BACK");
+            dictionary.Add("TOTAL_BAST_SCORE", "TOTAL BAST SCORE");
+            dictionary.Add("Free_Coins", "Free Coins");
+            dictionary.Add("SHOP", "SHOP");
+            dictionary.Add("Rifle", "Rifle");
+            dictionary.Add("Bullet", "Bullet");
+            dictionary.Add("Sights", "Sights");
+            dictionary.Add("HelpItem", "HelpItem");
+            dictionary.Add("UI_Free", "Free");
+            dictionary.Add("AutoRepair", "AutoRepair");
+            dictionary.Add("UI_Equipped", "Equipped");
+            dictionary.Add("ABILITY_Power", "ABILITY Power");
+            dictionary.Add("Alarm", "Alarm");
+            dictionary.Add("Not_enough_coin.Would_you_like_to_purchase_coin?", "Not enough coin.Would you like to purchase coin?");
+            dictionary.Add("Confirm", "Confirm");
+            dictionary.Add("Cancel", "Cancel");
+            dictionary.Add("ABILITY_ReloadSpeed", "ABILITY ReloadSpeed");
+            dictionary.Add("Preformance_information", "Preformance information");
+            dictionary.Add("Power", "Power");
+            dictionary.Add("ReloadSpeed", "ReloadSpeed");
+            dictionary.Add("ResistWind", "ResistWind");
+            dictionary.Add("Zoom", "Zoom");
+            dictionary.Add("WinnerBonus", "WinnerBonus");
+            dictionary.Add("CheerUpBonus", "CheerUpBonus");
+            dictionary.Add("Muzzle_velocity_will_be_increased.", "Muzzle velocity will be increased.");
+            dictionary.Add("Reloading_time_will_be_decreased.", "Reloading time will be decreased.");
+            dictionary.Add("Bullet's_wind_resistance_will_be_decreased.", "Bullet's wind resistance will be decreased.");
+            dictionary.Add("Red_dot's_magnification_will_be_increased.", "Red dot's magnification will be increased.");
+            dictionary.Add("The_reward_will_increase_once_you_win_the_battle.", "The reward will increase once you win the battle.");
+            dictionary.Add("The_reward_will_increase_once_you_lose_the_battle.", "The reward will increase once you lose the battle.");
+            dictionary.Add("Remain", "Remain");
+            dictionary.Add("Thank_you.The_purchase_has_been_completed.", "Thank you.The purchase has been completed.");
+            dictionary.Add("Gold", "Gold");
+            dictionary.Add("ABILITY_ResistWind", "ABILITY_ResistWind");
+            dictionary.Add("ABILITY_Zoom", "ABILITY_Zoom");
+            dictionary.Add("NoWind", "NoWind");
+            dictionary.Add("Wind effect will be removed once when you use the item.", "Wind effect will be removed once when you use the item.");
+            dictionary.Add("Maximum of zoom will be applied once when you use the item.", "Maximum of zoom will be applied once when you use the item.");
+            dictionary.Add("REQUIRE_SCORE:", "REQUIRE SCORE:");
+            dictionary.Add("REWARD_EXP:", "REWARD EXP:");
+            dictionary.Add("PLAY", "PLAY");
+            dictionary.Add("SCORE:", "SCORE:");
+            dictionary.Add("REWARD:", "REWARD:");
+            dictionary.Add("Left Bullets:", "Left Bullets:");
+            dictionary.Add("NextStage", "NextStage");
+            dictionary.Add("Restart", "Restart");
+            dictionary.Add("BackLobby", "BackLobby");
+            dictionary.Add("BulletRemain", "BulletRemain");
+            dictionary.Add("RemainTime", "RemainTime");
+            dictionary.Add("Score", "Score");
+            dictionary.Add("TOBYHALE", "TOBYHALE");
+            dictionary.Add("BestScore", "BestScore");
+            dictionary.Add("Loading", "Loading");
+            dictionary.Add("StageFail", "StageFail");
+            dictionary.Add("GameContinueDesc", "GameContinueDesc");
+            dictionary.Add("REVIVE", "REVIVE");
+            dictionary.Add("Use_Coins", "Use Coins");
+            dictionary.Add("Combo", "Combo");
+            dictionary.Add("Reload_SPD", "Reload SPD");
+            dictionary.Add("Bullet_SPD", "Bullet SPD");
+            dictionary.Add("ChangeWind", "ChangeWind");
+            dictionary.Add("Wind_Min", "Wind Min");
+            dictionary.Add("Wind_Max", "Wind Max");
+            dictionary.Add("DEC_Wind", "DEC Wind");
+            dictionary.Add("Add_Wind", "Add Wind");
+            dictionary.Add("MultiTimeOut", "MultiTimeOut");
+            dictionary.Add("TOBY", "TOBY");
+            dictionary.Add("MultiWin", "MultiWin");
+            dictionary.Add("MultiDraw", "MultiDraw");
+            dictionary.Add("DialogBox_Confirm", "DialogBox_Confirm");
+            dictionary.Add("PLAYER1", "PLAYER1");
+            dictionary.Add("PLAYER2", "PLAYER2");
+            dictionary.Add("Prize", "Prize");
+            dictionary.Add("GO!", "GO!");
+            dictionary.Add("READY", "READY");
+            dictionary.Add("TUTORIAL", "TUTORIAL");
+            dictionary.Add("Tutorial1", "Tutorial1");
+            dictionary.Add("Tutorial_Title_1", "Tutorial_Title_1");
+            dictionary.Add("Tutorial_Desc_1", "Tutorial_Desc_1");
+            dictionary.Add("Tutorial2", "Tutorial2");
+            dictionary.Add("Tutorial_Title_2", "Tutorial_Title_2");
+            dictionary.Add("Tutorial_Desc_2", "Tutorial_Desc_2");
+            dictionary.Add("Tutorial3", "Tutorial3");
+            dictionary.Add("Tutorial_Title_3", "Tutorial_Title_3");
+            dictionary.Add("Tutorial_Desc_3", "Tutorial_Desc_3");
+            dictionary.Add("Initlaize", "Initlaize");
+            dictionary.Add("PLAY_MINIGAME", "PLAY MINIGAME");
+            dictionary.Add("Close", "Close");
+            dictionary.Add("Gear", "Gear");
+            dictionary.Add("MINIGAME", "MINIGAME");
+            dictionary.Add("UI_SingleMode_0", "Humanlike Target");
+            dictionary.Add("UI_SingleMode_1", "Parachute Target");
+            dictionary.Add("UI_SingleMode_2", "Bowling Ball Target");
+            dictionary.Add("UI_SingleMode_3", "Animal-like Target");
+            dictionary.Add("UI_SingleMode_4", "Rotational Can Target");
+            dictionary.Add("Use", "Use");
+            dictionary.Add("USE", "USE");
+            dictionary.Add("OK", "OK");
+            dictionary.Add("LEVEL", "LEVEL");
+            dictionary.Add("BestScore:", "BestScore:");
+            dictionary.Add("GameRestart", "ReStart");
+            dictionary.Add("UI_ApplicationQuitMsg", "Would you like to end the game? \\n[FFCC00]※Click \"Confirm\" button to end the game.[-]");
+            dictionary.Add("You've already purchased this item.", "已经购买了的商品。");
+            dictionary.Add("Thank you. The purchase has been completed. ", "谢谢。已购买完毕。");
+            dictionary.Add("Cannot access to the network.\\nPlease check the Internet connection!", "无法连接网络。\\n请确认网络连接状态！");
+            dictionary.Add("Failed to purchase.\\nPlease contact the Customer Center. ", "支付失败。\\n请咨询客服中心。");
+            dictionary.Add("UI_DialogTitleExit", "Exit");
+            dictionary.Add("The purchase has been cancelled. ", "已取消购买");
+            dictionary.Add("UI_MultiplayingItemCanNotBuyDesc", "You cannot purchase items during battle.");
+            dictionary.Add("UI_MultiStartNeedPrice", "You need [00ff00]{0}coin[-] to start the game.\\nWould you like to purchase coin? ");
+            dictionary.Add("Would you like to save the game data in Cloud Server?\\n[FFCC00]※ The previously saved game data will be deleted.[-]", "您要在云端服务器上保存游戏数据吗？\\n[FFCC00]※ 删除已保存的游戏数据。[-]");
+            dictionary.Add("UI_ReviewDesc", "Are you enjoying so far?\\nWe ask for your valuable evaluation. ");
+            dictionary.Add("UI_NotEnoughGoldDesc", "Not enough coin.\\nWould you like to purchase coin?");
+            dictionary.Add("The connection has ended.\\nPlease try again later.", "连接终止。\\n请稍后再试。");
+            dictionary.Add("UI_WindCancelItemBuyDesc", "Not enough Wind Removal item.\\nWould you like to purchase the item? ");
+            dictionary.Add("UI_ZoomItemBuyDesc", "Not enough Zoom item.\\nWould you like to purchase the item? ");
+            dictionary.Add("UI_AdRewardSuccessDesc", "You have obtained [00ff00]{0} coin[-].");
+            dictionary.Add("UI_UnknownError", "An error occurred.\\nPlease try again later. ");
+            dictionary.Add("UI_RifleRepairBuyDesc", "Would you like to repair rifle?");
+            dictionary.Add("UI_RifleRepairBuyCompleteDesc", "The rifle has been repaired.");
+            dictionary.Add("UI_NotEnoughCashDesc", "Not enough Dia.\\nWould you like to purchase Dia?");
+            dictionary.Add("Point", "Point");
+            dictionary.Add("UI_RepairRifleNoticeDesc", "Rifle's durability has been [ff0000]0[-].\\nPlease repair the rifle. ");
+            dictionary.Add("UI_ChangeDefaltBulletNoticeDesc", "All bullets are used up.\\nBullets will be changed to default type.");
+            dictionary.Add("UI_RestorePurchasesCash", "[00ff00]{0} Dia[-]");
+            dictionary.Add("UI_RestorePurchasesItem", "[00ff00]{1} {0}[-]");
+            dictionary.Add("HELP_4", "Zoom");
+            dictionary.Add("HELP_0", "No Wind");
+            dictionary.Add("UI_RestorePurchasesGold", "[00ff00]{0} coin[-]");
+            dictionary.Add("UI_ZoomItemBuy", "Zoom item");
+            dictionary.Add("UI_WindCancelItemBuy", "Wind removal item");
+            dictionary.Add("UI_VideoAdFailTitle", "Advertisement video");
+            dictionary.Add("UI_AdRewardSuccessTitle", "Reward");
+            dictionary.Add("UI_StageContinueUseCashTitle", "Continue");
+            dictionary.Add("UI_StageContinueUseCashDesc", "Would you like to continue using [00ff00]{0} x100 Cions[-]?");
+            dictionary.Add("UI_VelrovoRewardSuccessTitle", "Process successful");
+            dictionary.Add("UI_DialogTitleMessage", "Alarm");
+            dictionary.Add("UI_BuyItemCompleteDesc", "The item has been purchased.");
+            dictionary.Add("UI_BuyItemDesc", "Would you like to purchase [00ff00]{0}[-]?");
+            dictionary.Add("UI_ApplicationQuitTitle", "End");
+            dictionary.Add("SYSTEM_MSG_Error", "Error");
+            dictionary.Add("UI_DialogBox_Confirm", "Confirm");
+            dictionary.Add("UI_DialogBox_Cancel", "Cancel");
+            dictionary.Add("UI_RifleRepairCompleteDiaNoticeDesc", "You got the rifle repaired \\nusing [00ff00]{0} Dia[-].");
+            dictionary.Add("UI_RifleRepairCompleteGoldNoticeDesc", "You got the rifle repaired \\nusing [00ff00]{0} coin[-].");
+            dictionary.Add("UI_Use", "Use");
+            dictionary.Add("UI_GetPoint", "Obtained [FFB800FF]{0}[-] points");
+            dictionary.Add("UI_BGM", "BGM");
+            dictionary.Add("UI_SettingOn", "On");
+            dictionary.Add("UI_SFX", "Sound effects");
+            dictionary.Add("UI_SettingOff", "Off");
+            dictionary.Add("HELP_DESC_0", "Wind effect will be removed once when you use the item. ");
+            dictionary.Add("HELP_DESC_1", "Wind effect will be removed once when you use the item. ");
+            dictionary.Add("HELP_DESC_2", "Wind effect will be removed once when you use the item. ");
+            dictionary.Add("HELP_DESC_3", "Wind effect will be removed once when you use the item. ");
+            dictionary.Add("HELP_DESC_4", "Maximum of zoom will be applied once when you use the item. ");
+            dictionary.Add("HELP_DESC_5", "Maximum of zoom will be applied once when you use the item. ");
+            dictionary.Add("HELP_DESC_6", "Maximum of zoom will be applied once when you use the item. ");
+            dictionary.Add("HELP_DESC_7", "Maximum of zoom will be applied once when you use the item. ");
+            dictionary.Add("BONUS", "BONUS");
+            dictionary.Add("UI_Miss", "MISS");
+            dictionary.Add("Intro_Loading8", "Loading Sound");
+            dictionary.Add("Intro_Loading2", "Initilaize");
+            dictionary.Add("Intro_Loading3", "Login");
+            dictionary.Add("Intro_Loading4", "Loading External SDK");
+            dictionary.Add("Intro_Loading5", "UserData");
+            dictionary.Add("Intro_Loading6", "Loading Lobby");
+            dictionary.Add("Intro_Loading7", "Loading Resource");
+            dictionary.Add("Intro_Loading9", "Loading Lobby ({0})");
+            dictionary.Add("Intro_Loading10", "Complete");
+            dictionary.Add("Intro_Loading1", "LOADING");
+            dictionary.Add("UI_AbilityInfoTitle", "Performance information");
+            dictionary.Add("UI_BuyDialogSuccess", "Thank you. The purchase has been completed. ");
+            dictionary.Add("BULLET_0", "14 AL");
+            dictionary.Add("BULLET_1", "21 AG");
+            dictionary.Add("BULLET_2", "23 AB");
+            dictionary.Add("BULLET_3", "32 AP");
+            dictionary.Add("BULLET_4", "36 AR");
+            dictionary.Add("BULLET_5", "52 CB");
+            dictionary.Add("BULLET_6", "55 CG");
+            dictionary.Add("BULLET_7", "61 CE");
+            dictionary.Add("BULLET_8", "72 CR");
+            dictionary.Add("BULLET_9", "89 CY");
+            dictionary.Add("BULLET_10", "35 FGB");
+            dictionary.Add("BULLET_11", "43 FGE");
+            dictionary.Add("BULLET_12", "56 FGT");
+            dictionary.Add("BULLET_13", "76 FGN");
+            dictionary.Add("BULLET_14", "87 FGL");
+            dictionary.Add("BULLET_15", "58 XHG");
+            dictionary.Add("BULLET_16", "62 MHB");
+            dictionary.Add("BULLET_17", "68 XHY");
+            dictionary.Add("BULLET_18", "79 XHD");
+            dictionary.Add("BULLET_19", "82 MHR");
+            dictionary.Add("BULLET_20", "弾丸20");
+            dictionary.Add("BULLET_21", "弾丸21");
+            dictionary.Add("BULLET_22", "弾丸22");
+            dictionary.Add("BULLET_23", "弾丸23");
+            dictionary.Add("BULLET_24", "弾丸24");
+            dictionary.Add("BULLET_25", "弾丸25");
+            dictionary.Add("BULLET_26", "弾丸26");
+            dictionary.Add("BULLET_27", "弾丸27");
+            dictionary.Add("BULLET_28", "弾丸28");
+            dictionary.Add("BULLET_29", "弾丸29");
+        }
+        else if (lan == GameLanguage.Language_ZH)
+        {
+            Debug.Log("Language_ZH........." + lan);
+            dictionary.Add("ModeBestRecord", "最高纪录");
+            dictionary.Add("ModeNewRecord", "新记录");
+            dictionary.Add("Game Over", "游戏结束");
+            dictionary.Add("Stage", "开始");
+            dictionary.Add("STAGE", "关卡");
+            dictionary.Add("TimeRace", "时间赛");
+            dictionary.Add("EquipShop", "装备商店");
+            dictionary.Add("Setting", "设置");
+            dictionary.Add("UI_BGM", "音乐");
+            dictionary.Add("UI_SettingOn", "开");
+            dictionary.Add("UI_SFX", "声音");
+            dictionary.Add("UI_SettingOff", "关");
+            dictionary.Add("Humanlike_Target", "人形目标");
+            dictionary.Add("Parachute_Target", "降落伞目标");
+            dictionary.Add("Bowling_Ball_Target", "保龄球目标");
+            dictionary.Add("Animal-like_Target", "动物形目标");
+            dictionary.Add("Rotational_Can_Target", "旋转目标");
+            dictionary.Add("BACK", "返回");
+            dictionary.Add("TOTAL_BAST_SCORE", "合计最好的成绩");
+            dictionary.Add("Free_Coins", "免费金币");
+            dictionary.Add("SHOP", "商店");
+            dictionary.Add("Rifle", "步枪");
+            dictionary.Add("Bullet", "子弹");
+            dictionary.Add("Sights", "瞄准");
+            dictionary.Add("HelpItem", "商品界面");
+            dictionary.Add("UI_Free", "免费");
+            dictionary.Add("AutoRepair", "自动修理");
+            dictionary.Add("UI_Equipped", "已装备");
+            dictionary.Add("ABILITY_Power", "子弹威力");
+            dictionary.Add("Alarm", "警告");
+            dictionary.Add("Not_enough_coin.Would_you_like_to_purchase_coin?", "金币不够，你想购买一些金币吗");
+            dictionary.Add("Confirm", "确认");
+            dictionary.Add("Cancel", "取消");
+            dictionary.Add("ABILITY_ReloadSpeed", "切换子弹");
+            dictionary.Add("Preformance_information", "属性信息");
+            dictionary.Add("Power", "威力");
+            dictionary.Add("ReloadSpeed", "换子弹速度");
+            dictionary.Add("ResistWind", "风阻力");
+            dictionary.Add("Zoom", "瞄准");
+            dictionary.Add("WinnerBonus", "获胜奖励");
+            dictionary.Add("CheerUpBonus", "失败奖励");
+            dictionary.Add("Muzzle_velocity_will_be_increased.", "玩家速度将会增加");
+            dictionary.Add("Reloading_time_will_be_decreased.", "换子弹时间将会减少");
+            dictionary.Add("Bullet's_wind_resistance_will_be_decreased.", "子弹的阻力将会减少");
+            dictionary.Add("Red_dot's_magnification_will_be_increased.", "瞄准放大将会增加");
+            dictionary.Add("The_reward_will_increase_once_you_win_the_battle.", "胜利时获得奖励将会增加");
+            dictionary.Add("The_reward_will_increase_once_you_lose_the_battle.", "失败时获得奖励将会增加");
+            dictionary.Add("Remain", "数量");
+            dictionary.Add("Thank_you.The_purchase_has_been_completed.", "感谢你，购买完成");
+            dictionary.Add("Gold", "金币");
+            dictionary.Add("ABILITY_ResistWind", "抗阻能力");
+            dictionary.Add("ABILITY_Zoom", "瞄准能力");
+            dictionary.Add("HELP_DESC_0", "使用它可以在一局游戏内消除阻力");
+            dictionary.Add("HELP_DESC_1", "使用它可以在一局游戏内消除阻力");
+            dictionary.Add("HELP_DESC_2", "使用它可以在一局游戏内消除阻力");
+            dictionary.Add("HELP_DESC_3", "使用它可以在一局游戏内消除阻力");
+            dictionary.Add("HELP_DESC_4", "使用它可以在一局游戏中瞄准能力最大");
+            dictionary.Add("HELP_DESC_5", "使用它可以在一局游戏中瞄准能力最大");
+            dictionary.Add("HELP_DESC_6", "使用它可以在一局游戏中瞄准能力最大");
+            dictionary.Add("HELP_DESC_7", "使用它可以在一局游戏中瞄准能力最大");
+            dictionary.Add("REQUIRE_SCORE:", "需要的分数:");
+            dictionary.Add("REWARD_EXP:", "获得的经验:");
+            dictionary.Add("PLAY", "开始");
+            dictionary.Add("SCORE:", "分数:");
+            dictionary.Add("REWARD:", "奖励:");
+            dictionary.Add("Left Bullets:", "剩余子弹:");
+            dictionary.Add("NextStage", "下一关");
+            dictionary.Add("Restart", "重新开始");
+            dictionary.Add("BackLobby", "返回选择关卡");
+            dictionary.Add("BulletRemain", "剩余子弹");
+            dictionary.Add("RemainTime", "剩余时间");
+            dictionary.Add("Score", "分数");
+            dictionary.Add("TOBYHALE", "TOBYHALE");
+            dictionary.Add("BestScore", "最好的分数");
+            dictionary.Add("Loading", "加载中");
+            dictionary.Add("StageFail", "失败");
+            dictionary.Add("GameContinueDesc", "继续游戏描述");
+            dictionary.Add("REVIVE", "复活");
+            dictionary.Add("Use_Coins", "使用金币");
+            dictionary.Add("Combo", "组合");
+            dictionary.Add("Reload_SPD", "换弹速度");
+            dictionary.Add("Bullet_SPD", "子弹速度");
+            dictionary.Add("ChangeWind", "改变阻力");
+            dictionary.Add("Wind_Min", "最小阻力");
+            dictionary.Add("Wind_Max", "最大阻力");
+            dictionary.Add("DEC_Wind", "减少阻力");
+            dictionary.Add("Add_Wind", "增大阻力");
+            dictionary.Add("MultiTimeOut", "多倍时间");
+            dictionary.Add("TOBY", "TOBY");
+            dictionary.Add("MultiWin", "胜利");
+            dictionary.Add("MultiDraw", "失败");
+            dictionary.Add("DialogBox_Confirm", "对话框确认");
+            dictionary.Add("PLAYER1", "玩家1");
+            dictionary.Add("PLAYER2", "玩家2");
+            dictionary.Add("Prize", "奖励");
+            dictionary.Add("NoWind", "无阻力");
+            dictionary.Add("GO!", "开始!");
+            dictionary.Add("READY", "准备");
+            dictionary.Add("TUTORIAL", "教程");
+            dictionary.Add("Tutorial1", "教程1");
+            dictionary.Add("Tutorial_Title_1", "教程标题1");
+            dictionary.Add("Tutorial_Desc_1", "教程消失1");
+            dictionary.Add("Tutorial2", "教程2");
+            dictionary.Add("Tutorial_Title_2", "教程标题2");
+            dictionary.Add("Tutorial_Desc_2", "教程消失2");
+            dictionary.Add("Tutorial3", "教程3");
+            dictionary.Add("Tutorial_Title_3", "教程标题3");
+            dictionary.Add("Tutorial_Desc_3", "教程消失3");
+            dictionary.Add("Initlaize", "初始化");
+            dictionary.Add("PLAY_MINIGAME", "玩小游戏");
+            dictionary.Add("Close", "关闭");
+            dictionary.Add("Gear", "齿轮");
+            dictionary.Add("MINIGAME", "小游戏");
+            dictionary.Add("UI_SingleMode_0", "人形目标");
+            dictionary.Add("UI_SingleMode_1", "降落伞目标");
+            dictionary.Add("UI_SingleMode_2", "保龄球目标");
+            dictionary.Add("UI_SingleMode_3", "动物形目标");
+            dictionary.Add("UI_SingleMode_4", "旋转目标");
+            dictionary.Add("Use", "使用");
+            dictionary.Add("USE", "使用");
+            dictionary.Add("OK", "确认");
+            dictionary.Add("LEVEL", "等级");
+            dictionary.Add("BestScore:", "最好成绩:");
+            dictionary.Add("GameRestart", "重新开始");
+            dictionary.Add("UI_ApplicationQuitMsg", "您要结束游戏吗？\\n[FFCC00]※点击确定按钮可结束游戏。[-]");
+            dictionary.Add("You've already purchased this item.", "已经购买了的商品。");
+            dictionary.Add("UI_BuyDialogSuccess", "谢谢。已购买完毕。");
+            dictionary.Add("Cannot access to the network.\\nPlease check the Internet connection!", "无法连接网络。\\n请确认网络连接状态！");
+            dictionary.Add("Failed to purchase.\\nPlease contact the Customer Center. ", "支付失败。\\n请咨询客服中心。");
+            dictionary.Add("UI_DialogTitleExit", "您要终止游戏返回大厅吗？");
+            dictionary.Add("The purchase has been cancelled. ", "已取消购买");
+            dictionary.Add("UI_MultiplayingItemCanNotBuyDesc", "在比赛中无法购买道具。");
+            dictionary.Add("UI_MultiStartNeedPrice", "为了开始游戏需要[00ff00]{0}硬币[-]。\\n您要购买硬币吗？");
+            dictionary.Add("Would you like to save the game data in Cloud Server?\\n[FFCC00]※ The previously saved game data will be deleted.[-]", "您要在云端服务器上保存游戏数据吗？\\n[FFCC00]※ 删除已保存的游戏数据。[-]");
+            dictionary.Add("UI_ReviewDesc", "玩得有意思吗？\\n恳请您留下宝贵的评价。");
+            dictionary.Add("UI_NotEnoughGoldDesc", "硬币不足。\\n您要购买硬币吗？");
+            dictionary.Add("The connection has ended.\\nPlease try again later.", "连接终止。\\n请稍后再试。");
+            dictionary.Add("UI_WindCancelItemBuyDesc", "除风道具数量不足。\\n您要购买道具吗？");
+            dictionary.Add("You're out of the room.\\nCODE: {0}", "已离开房间。\\nCODE: {0}");
+            dictionary.Add("Would you like to purchase [00ff00]{0}[-]?", "您要购买[00ff00]{0}[-]吗？");
+            dictionary.Add("UI_ZoomItemBuyDesc", "放大道具数量不足。\\n您要购买道具吗？");
+            dictionary.Add("SYSTEM_MSG_DisconnectedServer", "服务器终止了连接。");
+            dictionary.Add("SYSTEM_MSG_DisconnectedRivalBattleAgain", "对方终止了连接。\\n请重新申请比赛。");
+            dictionary.Add("SYSTEM_MSG_DisconnectedRival", "对方终止了连接。");
+            dictionary.Add("UI_AdRewardSuccessDesc", "已获得[00ff00]{0}硬币[-] ");
+            dictionary.Add("Would you like to continue using [00ff00]{0} x100 Cions[-]?", "您要使用[00ff00]{0}金币[-]继续吗？");
+            dictionary.Add("{0} that had failed to purchase has been restored.", "已恢复购买失败的{0}");
+            dictionary.Add("UI_UnknownError", "出现错误。\\n望请稍后再试。");
+            dictionary.Add("UI_RifleRepairBuyDesc", "您要修理步枪吗？");
+            dictionary.Add("UI_RifleRepairBuyCompleteDesc", "步枪修理完毕。");
+            dictionary.Add("UI_NotEnoughCashDesc", "钻石不足。\\n您要购买钻石吗？");
+            dictionary.Add("Point", "点数");
+            dictionary.Add("UI_RepairRifleNoticeDesc", "步枪的持久度为[ff0000]0[-]。\\n请修理步枪。");
+            dictionary.Add("UI_ChangeDefaltBulletNoticeDesc", "全部子弹已用完\\n变更为基本子弹。");
+            dictionary.Add("UI_RestorePurchasesCash", "[00ff00]{0}钻石[-]");
+            dictionary.Add("UI_RestorePurchasesItem", "[00ff00]{0}{1}个[-]");
+            dictionary.Add("HELP_4", "放大");
+            dictionary.Add("HELP_0", "无阻力");
+            dictionary.Add("UI_RestorePurchasesGold", "[00ff00]{0}硬币[-]");
+            dictionary.Add("UI_ZoomItemBuy", "瞄准");
+            dictionary.Add("UI_WindCancelItemBuy", "无阻力");
+            dictionary.Add("UI_VideoAdFailTitle", "广告视频");
+            dictionary.Add("UI_AdRewardSuccessTitle", "奖励");
+            dictionary.Add("UI_StageContinueUseCashTitle", "继续");
+            dictionary.Add("UI_StageContinueUseCashDesc", "您要使用[00ff00]{0}金币[-]继续吗？");
+            dictionary.Add("UI_VelrovoRewardSuccessTitle", "处理成功");
+            dictionary.Add("UI_DialogTitleMessage", "通知");
+            dictionary.Add("UI_BuyItemCompleteDesc", "道具购买成功");
+            dictionary.Add("UI_BuyItemDesc", "您要购买[00ff00]{0}[-]吗？");
+            dictionary.Add("UI_ApplicationQuitTitle", "结束");
+            dictionary.Add("SYSTEM_MSG_Error", "错误");
+            dictionary.Add("UI_DialogBox_Confirm", "确认");
+            dictionary.Add("UI_DialogBox_Cancel", "取消");
+            dictionary.Add("UI_RifleRepairCompleteDiaNoticeDesc", "使用[00ff00]{0}钻石[-]\\n修理了步枪。");
+            dictionary.Add("UI_RifleRepairCompleteGoldNoticeDesc", "使用[00ff00]{0}硬币[-]\\n修理了步枪。");
+            dictionary.Add("UI_Use", "装备");
+            dictionary.Add("UI_GetPoint", "获得分数[FFB800FF]{0}[-]");
+            dictionary.Add("BONUS", "奖金");
+            dictionary.Add("UI_Miss", "丢失");
+            dictionary.Add("Intro_Loading8", "加载声音");
+            dictionary.Add("Intro_Loading2", "开始");
+            dictionary.Add("Intro_Loading3", "加载");
+            dictionary.Add("Intro_Loading4", "加载内部SDK");
+            dictionary.Add("Intro_Loading5", "加载用户信息");
+            dictionary.Add("Intro_Loading6", "加载用户");
+            dictionary.Add("Intro_Loading7", "加载音效");
+            dictionary.Add("Intro_Loading9", "加载用户 ({0})");
+            dictionary.Add("Intro_Loading10", "完成");
+            dictionary.Add("Intro_Loading1", "加载");
+            dictionary.Add("UI_AbilityInfoTitle", "性能信息");
+            dictionary.Add("BULLET_0", "14 AL");
+            dictionary.Add("BULLET_1", "21 AG");
+            dictionary.Add("BULLET_2", "23 AB");
+            dictionary.Add("BULLET_3", "32 AP");
+            dictionary.Add("BULLET_4", "36 AR");
+            dictionary.Add("BULLET_5", "52 CB");
+            dictionary.Add("BULLET_6", "55 CG");
+            dictionary.Add("BULLET_7", "61 CE");
+            dictionary.Add("BULLET_8", "72 CR");
+            dictionary.Add("BULLET_9", "89 CY");
+            dictionary.Add("BULLET_10", "35 FGB");
+            dictionary.Add("BULLET_11", "43 FGE");
+            dictionary.Add("BULLET_12", "56 FGT");
+            dictionary.Add("BULLET_13", "76 FGN");
+            dictionary.Add("BULLET_14", "87 FGL");
+            dictionary.Add("BULLET_15", "58 XHG");
+            dictionary.Add("BULLET_16", "62 MHB");
+            dictionary.Add("BULLET_17", "68 XHY");
+            dictionary.Add("BULLET_18", "79 XHD");
+            dictionary.Add("BULLET_19", "82 MHR");
+            dictionary.Add("BULLET_20", "弾丸20");
+            dictionary.Add("BULLET_21", "弾丸21");
+            dictionary.Add("BULLET_22", "弾丸22");
+            dictionary.Add("BULLET_23", "弾丸23");
+            dictionary.Add("BULLET_24", "弾丸24");
+            dictionary.Add("BULLET_25", "弾丸25");
+            dictionary.Add("BULLET_26", "弾丸26");
+            dictionary.Add("BULLET_27", "弾丸27");
+            dictionary.Add("BULLET_28", "弾丸28");
+            dictionary.Add("BULLET_29", "弾丸29");
+        }
+    }
+
+    //通过key获取value的 方法
+    public static string GetLocalizeTextByKey(string key, string defValue)
+    {
+        string text = defValue;
+        if (!string.IsNullOrEmpty(key) && dictionary.TryGetValue(key, out text))
+        {
+            return text;
+        }
+
+        Debug.Log("33333333333" + (!string.IsNullOrEmpty(key) && dictionary.TryGetValue(key, out text)));
+        Debug.Log("44444" + key);
+        Debug.Log("55555" + text);
+        return defValue;
+
+    }
+
+    //通过key获取value的 方法
+    public static string GetLocalizeTextByKey(string key)
+    {
+        string text = string.Empty;
+        if (!string.IsNullOrEmpty(key) && dictionary.TryGetValue(key, out text))
+        {
+            return text;
+        }
+
+        return text ?? string.Empty;
+
+    }
+}
